@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class BallBehaviour : MonoBehaviour
 {
     public float Speed = 1000;
+    Rigidbody rb;
     void Start()
     {
         rb = GetComponent<Rigidbody>();

@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class PlayerBehaviour : MonoBehaviour
 {
     public float Speed = 1f;
+    Rigidbody rb;
 
     void Start()
     {
