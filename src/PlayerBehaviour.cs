@@ -15,7 +15,7 @@ public partial class PlayerBehaviour : MonoBehaviour
         // The raw axis skips input smoothing, and its value lies in -1..1.
         var X = Input.GetAxisRaw("Horizontal");
 
-        // This runs every frame, so the total push grows with frame rate.
-        rb.AddForce(new Vector3(X, 0, 0) * Speed, ForceMode.Impulse);
+        // Sets the sideways speed rather than adding to it, so it stays X * Speed whatever the frame rate.
+        rb.velocity = new Vector3(X * Speed, rb.velocity.y, rb.velocity.z);
     }
 }

@@ -14,7 +14,7 @@ public class GameTests
     }
 
     [Fact]
-    public void PaddleIsPushedByTheHeldAxisEachUpdate()
+    public void PaddleMovesAtTheHeldAxisTimesSpeedWhateverTheFrameCount()
     {
         var paddle = new GameObject();
         var body = paddle.AddComponent<Rigidbody>();
@@ -24,7 +24,7 @@ public class GameTests
         {
             Input.Axes["Horizontal"] = held;
             paddle.SendMessage("Update");
+            Assert.Equal((held, 0f, 0f), (body.velocity.x, body.velocity.y, body.velocity.z));
         }
-        Assert.Equal((1f, 0f, 0f), (body.velocity.x, body.velocity.y, body.velocity.z));
     }
 }
