@@ -13,9 +13,9 @@ public partial class PlayerBehaviour : MonoBehaviour
     void Update()
     {
         // The raw axis skips input smoothing, and its value lies in -1..1.
-        var X = Input.GetAxisRaw("Horizontal");
+        var horizontal = Input.GetAxisRaw("Horizontal");
 
-        // Sets the sideways speed rather than adding to it, so it stays X * Speed whatever the frame rate.
-        rb.velocity = new Vector3(X * Speed, rb.velocity.y, rb.velocity.z);
+        // Sets the sideways speed rather than adding to it, so it stays horizontal * Speed whatever the frame rate.
+        rb.velocity = new Vector3(horizontal * Speed, rb.velocity.y, rb.velocity.z);
     }
 }
