@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class BallBehaviour : MonoBehaviour
+public class BallBehaviour : MonoBehaviour
 {
     public float Speed = 1000;
     Rigidbody rb;

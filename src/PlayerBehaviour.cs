@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PlayerBehaviour : MonoBehaviour
+public class PlayerBehaviour : MonoBehaviour
 {
     public float Speed = 1f;
     Rigidbody rb;
